@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LanguageManager : Singleton<LanguageManager>
+{
+	public SystemLanguage inLanguage = Application.systemLanguage;
+}
