@@ -18,10 +18,8 @@ public class URLOpenGUI : MonoBehaviour {
 
 	private void OpenURl()
 	{
-		int lNum = 0;
-
 		// Always the first table entry, so the table must hold at least one row.
-		lNum = 0;
+		int lNum = 0;
 
 		string lURL;
 
