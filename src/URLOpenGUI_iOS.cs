@@ -12,46 +12,46 @@ public class URLOpenGUI_iOS : MonoBehaviour {
 	[SerializeField, Header("画像")]
 	private tk2dSprite m_AddSprite;
 
-	private int[] mCountNum;
-	private int AddCount = -1;
+	private int[] m_Order;
+	private int m_OrderIndex = -1;
 
-	private int UrlCount;
+	private int m_ShownIndex;
 
 	private void Awake()
 	{
 		// Starts hidden, so Update runs only once something else enables the object.
 		this.gameObject.SetActive(false);	
 		
-		mCountNum = Utility.MultipleRandom( m_NameTable.Length, 0, m_NameTable.Length );
+		m_Order = Utility.MultipleRandom( m_NameTable.Length, 0, m_NameTable.Length );
 	}
 	
 	private void OnEnable()
 	{
 		// Advances one step per appearance; starting at -1 makes the first showing use index 0.
-		AddCount++;
+		m_OrderIndex++;
 		// After every entry has been shown once, a fresh shuffled order is drawn and restarts at
 		// 0.
-		if ( AddCount >= m_NameTable.Length )
+		if ( m_OrderIndex >= m_NameTable.Length )
 		{
-			mCountNum = null;
-			AddCount = 0;
-			mCountNum = Utility.MultipleRandom( m_NameTable.Length, 0, m_NameTable.Length );
+			m_Order = null;
+			m_OrderIndex = 0;
+			m_Order = Utility.MultipleRandom( m_NameTable.Length, 0, m_NameTable.Length );
 		}
 
 		// Stored so the click opens the game whose banner is currently shown.
-		UrlCount = mCountNum[ AddCount ];
+		m_ShownIndex = m_Order[ m_OrderIndex ];
 
 
 		// Localized banners carry a "_jp" suffix, e.g. AdNum 3 gives "ad03_jp".
-		string name = m_NameTable[UrlCount].isLocalize ? "_jp" : string.Empty;
+		string name = m_NameTable[m_ShownIndex].isLocalize ? "_jp" : string.Empty;
 
 		// 広告の変更
-		m_AddSprite.SetSprite( "ad" + m_NameTable[UrlCount].AdNum.ToString("D2") + name );
+		m_AddSprite.SetSprite( "ad" + m_NameTable[m_ShownIndex].AdNum.ToString("D2") + name );
 	}
 
 	private void OpenURl()
 	{
-		int lNum = UrlCount;
+		int lNum = m_ShownIndex;
 
 		
 		string lURL;
