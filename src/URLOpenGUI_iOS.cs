@@ -43,10 +43,10 @@ public class URLOpenGUI_iOS : MonoBehaviour {
 
 
 		// Localized banners carry a "_jp" suffix, e.g. AdNum 3 gives "ad03_jp".
-		string name = m_NameTable[m_ShownIndex].isLocalize ? "_jp" : string.Empty;
+		string lSuffix = m_NameTable[m_ShownIndex].isLocalize ? "_jp" : string.Empty;
 
 		// 広告の変更
-		m_AddSprite.SetSprite( "ad" + m_NameTable[m_ShownIndex].AdNum.ToString("D2") + name );
+		m_AddSprite.SetSprite( "ad" + m_NameTable[m_ShownIndex].AdNum.ToString("D2") + lSuffix );
 	}
 
 	private void OpenURl()
