@@ -33,7 +33,6 @@ public class URLOpenGUI_iOS : MonoBehaviour {
 		// 0.
 		if ( m_OrderIndex >= m_NameTable.Length )
 		{
-			m_Order = null;
 			m_OrderIndex = 0;
 			m_Order = Utility.MultipleRandom( m_NameTable.Length, 0, m_NameTable.Length );
 		}
